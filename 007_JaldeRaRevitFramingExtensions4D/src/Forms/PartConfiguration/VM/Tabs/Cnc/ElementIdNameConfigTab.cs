@@ -1,0 +1,38 @@
+using JaldeRa.Revit.FramingExtensions4D.Classes.Utils;
+
+namespace JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Cnc
+{
+    /// <summary>
+    /// Element identification tab that is driven by sheathing settings. Its TAG and caption are the
+    /// same as ElementNamingConfigTab's.
+    /// </summary>
+    public class ElementIdNameConfigTab : MouseMoveChangeImageTabBase
+    {
+        public ElementIdNameConfigTab()
+        {
+            TAG = "ElementIdNameConfigTab";
+            DisplayName = FramingLocalizationUtils.GetString(
+                "globalCaptionElementIdentification", "Element Identification");
+            BaseImagePath =
+                "pack://application:,,,/JaldeRa.Revit.FramingExtensions4D;component\\Forms\\PartConfiguration\\Resources\\Images\\Tabs\\CNC\\";
+            BaseImageName = "CNC_Mark_Tab";
+            // Runs after the path and base name are assigned, so the default images come from the
+            // shared CNC marking set.
+            SetDefaultImages();
+        }
+
+        #region Methods
+
+        public void RefreshTabImages(SheathingConfigurationVM settings)
+        {
+            try
+            {
+            }
+            catch
+            {
+            }
+        }
+
+        #endregion
+    }
+}

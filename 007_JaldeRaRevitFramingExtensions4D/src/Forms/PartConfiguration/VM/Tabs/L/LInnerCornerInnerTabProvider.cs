@@ -1,0 +1,32 @@
+using System.Text;
+
+namespace JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.L
+{
+    public class LInnerCornerInnerTabProvider : MouseMoveChangeImageTabBase
+    {
+        /// <summary>
+        /// The inner corner, inner sheathing tab shares the PartConnectionSettingsTab tag with the
+        /// other connection tabs.
+        /// </summary>
+        public LInnerCornerInnerTabProvider() : base()
+        {
+            base.TAG = "PartConnectionSettingsTab";
+            base.DisplayName = Ac.Mui.Localization.GetString("globalCaptionInnerInnerSheating");
+
+            // The trailing backslash is required because image names are appended directly to this
+            // path.
+            BaseImagePath = @"pack://application:,,,/JaldeRa.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\Images\Tabs\L\Inner-Corner-Inner-Sheating\";
+            BaseImageName = "LConnectionTree_Tab2";
+            SetDefaultImages();
+        }
+
+        public void RefreshTabImages(SheathingConfigurationVM settings)
+        {
+            try
+            {
+
+            }
+            catch { }
+        }
+    }
+}
