@@ -17,21 +17,9 @@ namespace JaldeRa.Geometry
 
         public int GetHashCode(Line obj)
         {
-            int ret;
-            try
-            {
-                // Hash comes from both endpoints' text, so reversed endpoints give different text.
-                ret =
-                    (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString())
-                    .GetHashCode();
-            }
-            catch
-            {
-                // Falls back to the instance hash when endpoints cannot be read.
-                ret = obj.GetHashCode();
-            }
-
-            return ret;
+            // Equal lines may be reversed or apart within tolerance, so no hash of the end points
+            // agrees for every equal pair; one hash for all leaves the decision to Equals.
+            return 0;
         }
     }
 }

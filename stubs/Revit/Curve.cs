@@ -1,0 +1,26 @@
+// Stand-in for Autodesk.Revit.DB.Curve (Revit API): a bounded curve with two end points.
+namespace Autodesk.Revit.DB
+{
+    public abstract class Curve
+    {
+        protected Curve(XYZ start, XYZ end)
+        {
+            Start = start;
+            End = end;
+        }
+
+        internal XYZ Start { get; }
+
+        internal XYZ End { get; }
+
+        public XYZ GetEndPoint(int index)
+        {
+            switch (index)
+            {
+                case 0: return Start;
+                case 1: return End;
+                default: throw new System.ArgumentOutOfRangeException(nameof(index));
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Autodesk.Revit.DB.Line (Revit API): a straight bounded curve.
+namespace Autodesk.Revit.DB
+{
+    public class Line : Curve
+    {
+        private Line(XYZ start, XYZ end) : base(start, end) { }
+
+        public static Line CreateBound(XYZ start, XYZ end)
+        {
+            if (start.DistanceTo(end) < 1e-9)
+            {
+                throw new System.ArgumentException("The points are too close to make a line.");
+            }
+
+            return new Line(start, end);
+        }
+    }
+}

@@ -1,0 +1,38 @@
+// Stand-in for Autodesk.Revit.DB.XYZ (Revit API): a point or vector in model space, in feet.
+namespace Autodesk.Revit.DB
+{
+    public class XYZ
+    {
+        public XYZ(double x, double y, double z)
+        {
+            X = x;
+            Y = y;
+            Z = z;
+        }
+
+        public double X { get; }
+
+        public double Y { get; }
+
+        public double Z { get; }
+
+        public double DistanceTo(XYZ other)
+        {
+            return (this - other).GetLength();
+        }
+
+        public double GetLength()
+        {
+            return System.Math.Sqrt(X * X + Y * Y + Z * Z);
+        }
+
+        public bool IsAlmostEqualTo(XYZ other)
+        {
+            return DistanceTo(other) < 1e-9;
+        }
+
+        public static XYZ operator -(XYZ a, XYZ b) => new XYZ(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+
+        public override string ToString() => $"({X}, {Y}, {Z})";
+    }
+}
