@@ -17,6 +17,8 @@ namespace Autodesk.Revit.DB
 
         internal IEnumerable<Element> Elements => _elements.Values;
 
+        public Settings Settings { get; } = new Settings();
+
         public Element GetElement(ElementId id) =>
             id != null && _elements.TryGetValue(id.IntegerValue, out var element) ? element : null;
     }

@@ -6,7 +6,6 @@ using JaldeRa.Utilities.Properties;
 using Ac.ProgressBar;
 using System.Windows.Forms;
 using System.Web;
-using Ac.Gui.Controls;
 
 namespace JaldeRa.Utilities.AppDomainUtils
 {
@@ -241,10 +240,8 @@ namespace JaldeRa.Utilities.AppDomainUtils
         {
             try
             {
-                // GetValue returns the default "" rather than null when unset, so this check does
-                // not stop opening an empty link.
                 string helpUrl = GetHelpUrl("");
-                if (helpUrl != null)
+                if (!string.IsNullOrWhiteSpace(helpUrl))
                 {
                     HttpLinkLauncher.OpenLink(helpUrl);
                 }
