@@ -5,6 +5,9 @@ namespace Autodesk.Revit.DB
     {
         private Line(XYZ start, XYZ end) : base(start, end) { }
 
+        /// <summary>The unit vector from the start to the end.</summary>
+        public XYZ Direction => (End - Start).Normalize();
+
         public static Line CreateBound(XYZ start, XYZ end)
         {
             if (start.DistanceTo(end) < 1e-9)

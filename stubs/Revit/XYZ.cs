@@ -26,6 +26,22 @@ namespace Autodesk.Revit.DB
             return System.Math.Sqrt(X * X + Y * Y + Z * Z);
         }
 
+        public XYZ Normalize()
+        {
+            double length = GetLength();
+            return new XYZ(X / length, Y / length, Z / length);
+        }
+
+        public XYZ CrossProduct(XYZ other)
+        {
+            return new XYZ(Y * other.Z - Z * other.Y, Z * other.X - X * other.Z, X * other.Y - Y * other.X);
+        }
+
+        public bool IsZeroLength()
+        {
+            return GetLength() < 1e-9;
+        }
+
         public bool IsAlmostEqualTo(XYZ other)
         {
             return DistanceTo(other) < 1e-9;

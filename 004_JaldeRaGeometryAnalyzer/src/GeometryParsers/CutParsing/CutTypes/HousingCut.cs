@@ -1,4 +1,3 @@
-using JaldeRa.ElementUtils.IElement;
 using JaldeRa.Geometry;
 using JaldeRa.GeometryAnalyzer.Models;
 using JaldeRa.GeometryAnalyzer.Utils;

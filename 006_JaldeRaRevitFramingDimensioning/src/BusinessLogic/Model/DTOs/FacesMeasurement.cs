@@ -1,19 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
 using JaldeRa.Repository;
-using JaldeRa.CollectionExtensions;
-using JaldeRa.Repository.Extentions;
-using JaldeRa.BimCore;
-using JaldeRa.Revit.FramingDimensioning.BusinessLogic.Dimension.Svg;
 using JaldeRa.Revit.FramingDimensioning.BusinessLogic.Measure;
-using JaldeRa.Revit.FramingDimensioning.BusinessLogic.Measure.Core;
 using Autodesk.Revit.DB;
-using JaldeRa.Revit.Extentions;
 using JaldeRa.Utilities;
 
 using JaldeRa.Geometry;
-using JaldeRa.Geometry.Equality;
-using JaldeRa.Geometry.Extentions;
 
 
 namespace JaldeRa.Revit.FramingDimensioning.BusinessLogic.Model.DTOs

@@ -1,6 +1,5 @@
 using JaldeRa.Common.Model;
 using JaldeRa.CommonControls.CommonControls.UserControls;
-using JaldeRa.Revit.FramingDimensioning.Common.Model.DTOs.DisplayModels;
 
 namespace JaldeRa.Revit.FramingDimensioning.BusinessLogic.Model.Rule
 {

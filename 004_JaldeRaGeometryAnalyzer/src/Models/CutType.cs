@@ -1,0 +1,11 @@
+namespace JaldeRa.GeometryAnalyzer.Models
+{
+    /// <summary>
+    /// The kind of a cut on an element.
+    /// </summary>
+    public enum CutType
+    {
+        Seat,
+        Housing
+    }
+}

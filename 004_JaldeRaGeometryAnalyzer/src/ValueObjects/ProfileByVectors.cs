@@ -1,0 +1,9 @@
+namespace JaldeRa.GeometryAnalyzer.ValueObjects
+{
+    /// <summary>
+    /// A profile outline given by vectors.
+    /// </summary>
+    public class ProfileByVectors
+    {
+    }
+}

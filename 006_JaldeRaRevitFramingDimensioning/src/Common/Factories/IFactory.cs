@@ -1,0 +1,7 @@
+namespace JaldeRa.Revit.FramingDimensioning.Common.Factories
+{
+    public interface IFactory<T, TKey>
+    {
+        T Create(TKey key);
+    }
+}

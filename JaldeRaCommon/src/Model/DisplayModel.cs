@@ -1,0 +1,18 @@
+namespace JaldeRa.Common.Model
+{
+    /// <summary>
+    /// An item shown by name and known by its id.
+    /// </summary>
+    public class DisplayModel
+    {
+        public DisplayModel(string guid, string name)
+        {
+            Guid = guid;
+            Name = name;
+        }
+
+        public string Guid { get; }
+
+        public string Name { get; }
+    }
+}

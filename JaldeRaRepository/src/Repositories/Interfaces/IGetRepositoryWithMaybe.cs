@@ -1,0 +1,6 @@
+namespace JaldeRa.Repository.Repositories.Interfaces
+{
+    public interface IGetRepositoryWithMaybe<T>
+    {
+    }
+}

@@ -1,0 +1,21 @@
+// Stand-in for Autodesk.Revit.DB.ExtensibleStorage.Field (Revit API): a field of a schema.
+using System;
+
+namespace Autodesk.Revit.DB.ExtensibleStorage
+{
+    public class Field
+    {
+        internal Field(string fieldName, Type keyType, Type valueType)
+        {
+            FieldName = fieldName;
+            KeyType = keyType;
+            ValueType = valueType;
+        }
+
+        public string FieldName { get; }
+
+        public Type KeyType { get; }
+
+        public Type ValueType { get; }
+    }
+}
