@@ -21,6 +21,12 @@ namespace Autodesk.Revit.DB
             return this;
         }
 
+        public FilteredElementCollector OfCategoryId(ElementId categoryId)
+        {
+            _elements = _elements.Where(e => e.Category != null && e.Category.Id.Equals(categoryId));
+            return this;
+        }
+
         public IList<Element> ToElements() => _elements.ToList();
 
         public IEnumerator<Element> GetEnumerator() => _elements.GetEnumerator();

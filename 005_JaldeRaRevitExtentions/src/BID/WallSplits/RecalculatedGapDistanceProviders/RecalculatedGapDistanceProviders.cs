@@ -6,7 +6,7 @@ namespace JaldeRa.Revit.Extentions.BID.WallSplits.RecalculatedGapDistanceProvide
     /// joining wall.
     /// </summary>
     public class RecalculateDistanceInfo {
-        public WallSplitPersitInformation WallSplitInfo {
+        public WallSplitPersitInfo WallSplitInfo {
             get;
             set;
         }

@@ -1,0 +1,16 @@
+// Stand-in for Autodesk.Revit.DB.Category (Revit API): an element category with its id and name.
+namespace Autodesk.Revit.DB
+{
+    public class Category
+    {
+        public Category(ElementId id, string name)
+        {
+            Id = id;
+            Name = name;
+        }
+
+        public ElementId Id { get; }
+
+        public string Name { get; }
+    }
+}
