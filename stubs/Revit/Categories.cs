@@ -13,7 +13,7 @@ namespace Autodesk.Revit.DB
                 return null;
             }
 
-            return new Category(LabelUtils.CategoryName(category));
+            return new Category(new ElementId((int)category), LabelUtils.CategoryName(category));
         }
     }
 }

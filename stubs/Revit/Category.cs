@@ -1,9 +1,15 @@
-// Stand-in for Autodesk.Revit.DB.Category (Revit API): a category of elements in a document.
+// Stand-in for Autodesk.Revit.DB.Category (Revit API): an element category with its id and name.
 namespace Autodesk.Revit.DB
 {
     public class Category
     {
-        internal Category(string name) { Name = name; }
+        public Category(ElementId id, string name)
+        {
+            Id = id;
+            Name = name;
+        }
+
+        public ElementId Id { get; }
 
         public string Name { get; }
     }

@@ -1,9 +1,17 @@
-// Stand-in for Autodesk.Revit.DB.Parameter (Revit API): a value an element carries.
+// Stand-in for Autodesk.Revit.DB.Parameter (Revit API): a parameter that an element carries.
 namespace Autodesk.Revit.DB
 {
     public class Parameter
     {
-        public Parameter(Definition definition) { Definition = definition; }
+        /// <summary>Makes the parameter and adds it to the element's parameters.</summary>
+        public Parameter(Element element, Definition definition)
+        {
+            Element = element;
+            Definition = definition;
+            element.AddParameter(this);
+        }
+
+        public Element Element { get; }
 
         public Definition Definition { get; }
     }

@@ -10,12 +10,12 @@ namespace JaldeRa.Tests
         [Fact]
         public void HasDisplayUnitType_ByParameterAndByType()
         {
-            Assert.True(UnitTypeEnumerator.HasDisplayUnitType(new Parameter(new Definition(ParameterType.Length))));
-            Assert.False(UnitTypeEnumerator.HasDisplayUnitType(new Parameter(new Definition(ParameterType.Text))));
-            Assert.True(UnitTypeEnumerator.HasDisplayUnitType(new Parameter(new Definition(ParameterType.MassPerUnitLength))));
-            Assert.False(UnitTypeEnumerator.HasDisplayUnitType(new Parameter(new Definition(ParameterType.Currency))));
+            Assert.True(UnitTypeEnumerator.HasDisplayUnitType(new Parameter(new Element(new Document()), new Definition("Length", ParameterType.Length))));
+            Assert.False(UnitTypeEnumerator.HasDisplayUnitType(new Parameter(new Element(new Document()), new Definition("Text", ParameterType.Text))));
+            Assert.True(UnitTypeEnumerator.HasDisplayUnitType(new Parameter(new Element(new Document()), new Definition("MassPerUnitLength", ParameterType.MassPerUnitLength))));
+            Assert.False(UnitTypeEnumerator.HasDisplayUnitType(new Parameter(new Element(new Document()), new Definition("Currency", ParameterType.Currency))));
             // A parameter without a definition cannot be judged: it counts as unit-bearing.
-            Assert.True(UnitTypeEnumerator.HasDisplayUnitType(new Parameter(null)));
+            Assert.True(UnitTypeEnumerator.HasDisplayUnitType(new Parameter(new Element(new Document()), null)));
 
             Assert.False(UnitTypeEnumerator.HasDisplayUnitType(ParameterType.Number));
             Assert.True(UnitTypeEnumerator.HasDisplayUnitType(ParameterType.Length));
