@@ -9,9 +9,18 @@ namespace Autodesk.Revit.DB
             End = end;
         }
 
-        internal XYZ Start { get; }
+        internal XYZ Start { get; private set; }
 
-        internal XYZ End { get; }
+        internal XYZ End { get; private set; }
+
+        /// <summary>A copy of this curve moved by the transform.</summary>
+        public Curve CreateTransformed(Transform transform)
+        {
+            var copy = (Curve)MemberwiseClone();
+            copy.Start = transform.OfPoint(Start);
+            copy.End = transform.OfPoint(End);
+            return copy;
+        }
 
         public XYZ GetEndPoint(int index)
         {

@@ -17,6 +17,11 @@ namespace Autodesk.Revit.DB
 
         internal IEnumerable<Element> Elements => _elements.Values;
 
+        /// <summary>Brings the model up to date after changes; the in-memory model is always up to date.</summary>
+        public void Regenerate()
+        {
+        }
+
         public Element GetElement(ElementId id) =>
             id != null && _elements.TryGetValue(id.IntegerValue, out var element) ? element : null;
     }

@@ -13,5 +13,9 @@ namespace Autodesk.Revit.DB
         public Document Document { get; }
 
         public ElementId Id { get; }
+
+        public virtual string Name { get; set; }
+
+        public Category Category { get; internal set; }
     }
 }

@@ -5,6 +5,9 @@ namespace Autodesk.Revit.DB
     {
         public ElementId(int id) { IntegerValue = id; }
 
+        /// <summary>The id that no element has.</summary>
+        public static ElementId InvalidElementId { get; } = new ElementId(-1);
+
         public int IntegerValue { get; }
 
         public override bool Equals(object obj) => obj is ElementId other && other.IntegerValue == IntegerValue;

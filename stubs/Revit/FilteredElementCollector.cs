@@ -21,6 +21,12 @@ namespace Autodesk.Revit.DB
             return this;
         }
 
+        public FilteredElementCollector OfCategory(BuiltInCategory category)
+        {
+            _elements = _elements.Where(e => e.Category?.BuiltInCategory == category);
+            return this;
+        }
+
         public IList<Element> ToElements() => _elements.ToList();
 
         public IEnumerator<Element> GetEnumerator() => _elements.GetEnumerator();

@@ -31,7 +31,15 @@ namespace Autodesk.Revit.DB
             return DistanceTo(other) < 1e-9;
         }
 
+        public double DotProduct(XYZ other) => X * other.X + Y * other.Y + Z * other.Z;
+
+        public XYZ Normalize() => this * (1 / GetLength());
+
         public static XYZ operator -(XYZ a, XYZ b) => new XYZ(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+
+        public static XYZ operator +(XYZ a, XYZ b) => new XYZ(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
+
+        public static XYZ operator *(XYZ a, double value) => new XYZ(a.X * value, a.Y * value, a.Z * value);
 
         public override string ToString() => $"({X}, {Y}, {Z})";
     }

@@ -1,12 +1,9 @@
-using JaldeRa.Revit.FramingExtensions4D.Classes.WpfControls;
 using JaldeRa.Revit.FramingExtensions4D.Forms.SmartAssemblies.BaseUI;
 using JaldeRa.Repository;
-using JaldeRa.Repository.DataClasses;
 
 using Autodesk.Revit.DB;
 using CsvHelper;
 
-using static JaldeRa.Common.FileSystemSupport;
 
 namespace JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses
 {

@@ -51,7 +51,14 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.WorkShop
                     }
                     else
                     {
-                        view.SetViewName(viewNamePrefix + name);
+                        // A taken name throws; the check below then logs it and returns false.
+                        try
+                        {
+                            view.SetViewName(viewNamePrefix + name);
+                        }
+                        catch
+                        {
+                        }
                     }
 
                     // A numbered variant still differs from the requested name, so a retry that
@@ -72,7 +79,8 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.WorkShop
             {
             }
 
-            // Reached when view is null or the combined name is blank, leaving the view unchanged.
+            // Reached when the name was set, or when view is null or the combined name is blank,
+            // leaving the view unchanged.
             return true;
         }
         #endregion

@@ -1,6 +1,4 @@
 using JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses;
-using JaldeRa.Revit.FramingExtensions4D.Classes.Framing.Assembling;
-using JaldeRa.Revit.FramingExtensions4D.Classes.Framing.Override;
 using JaldeRa.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.ViewModel;
 using JaldeRa.Revit.FramingExtensions4D.Classes.Mark;
 using Autodesk.Revit.DB;

@@ -52,6 +52,12 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.Framing.Update.Openings.Crip
             data.TopIntersectCustom,
             data.JoinsOnStart)
         {
+            BottomIntersectCustom = data.BottomIntersectCustom;
+            ElementIsMovedWhenIntersectsWithOtherElement = data.ElementIsMovedWhenIntersectsWithOtherElement;
+            JoinsOnEnd = data.JoinsOnEnd;
+            TopUID = data.TopUID;
+            BottomUID = data.BottomUID;
+            DoNotDeleteElementCreatedInThisPositionByOpeningProtectionBoxes = data.DoNotDeleteElementCreatedInThisPositionByOpeningProtectionBoxes;
         }
 
         public IInsertLineData Transform(Autodesk.Revit.DB.Transform t)

@@ -1,0 +1,26 @@
+namespace JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes
+{
+    /// <summary>
+    /// A framing type as saved in a configuration file.
+    /// </summary>
+    public class SerializedType
+    {
+        public string TypeName { get; set; }
+        public string TypeFamilyName { get; set; }
+        public string TypeUID { get; set; }
+        public double Width { get; set; }
+        public double Depth { get; set; }
+
+        public CommonTypeInfoBase ToCommonTypeInfoBase()
+        {
+            return new CommonTypeInfoBase
+            {
+                TypeName = TypeName,
+                TypeFamilyName = TypeFamilyName,
+                TypeUID = TypeUID,
+                Width = Width,
+                Depth = Depth
+            };
+        }
+    }
+}

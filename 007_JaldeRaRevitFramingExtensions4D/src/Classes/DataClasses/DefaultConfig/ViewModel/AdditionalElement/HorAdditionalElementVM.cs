@@ -1,0 +1,32 @@
+using JaldeRa.CommonControls.Filtering.Implementations.Persistance;
+using JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel.Config;
+
+namespace JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.ViewModel.AdditionalElement
+{
+    /// <summary>
+    /// Screen model of a horizontal additional element.
+    /// </summary>
+    public class HorAdditionalElementVM
+    {
+        /// <summary>
+        /// Why the form showing this element was opened.
+        /// </summary>
+        public FormShowReason showReason;
+
+        public HorAdditionalElementVM(AdditionalElementCreateData settings, TypesFilter typesFilter, bool enableFormulas,
+            ConfigurationType configurationType, TotalFrame frame)
+        {
+            Settings = settings;
+            TypesFilter = typesFilter;
+            EnableFormulas = enableFormulas;
+            ConfigurationType = configurationType;
+            Frame = frame;
+        }
+
+        public AdditionalElementCreateData Settings { get; }
+        public TypesFilter TypesFilter { get; }
+        public bool EnableFormulas { get; }
+        public ConfigurationType ConfigurationType { get; }
+        public TotalFrame Frame { get; }
+    }
+}

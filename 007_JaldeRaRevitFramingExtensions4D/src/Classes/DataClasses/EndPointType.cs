@@ -1,0 +1,11 @@
+namespace JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses
+{
+    /// <summary>
+    /// End of a beam.
+    /// </summary>
+    public enum EndPointType
+    {
+        Start,
+        End
+    }
+}

@@ -1,0 +1,24 @@
+using Autodesk.Revit.DB;
+using JaldeRa.Revit.FramingExtensions4D.Classes.Mark;
+
+namespace JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses
+{
+    /// <summary>
+    /// A beam with the segment line it lies on and the unique id of that segment.
+    /// </summary>
+    public class LineBeamAndSegmentUID
+    {
+        public LineBeamAndSegmentUID(Line segmentLine, string segmentUid, FamilyInstance segmentBeam, StudType typeOfStud)
+        {
+            SegmentLine = segmentLine;
+            SegmentUid = segmentUid;
+            SegmentBeam = segmentBeam;
+            TypeOfStud = typeOfStud;
+        }
+
+        public Line SegmentLine { get; }
+        public string SegmentUid { get; }
+        public FamilyInstance SegmentBeam { get; }
+        public StudType TypeOfStud { get; }
+    }
+}

@@ -1,0 +1,17 @@
+using JaldeRa.Revit.FramingExtensions4D.Classes.Views.MakeshiftAssembly;
+
+namespace JaldeRa.Revit.FramingExtensions4D.Classes.WorkShop.ViewManagement.VisibilityByLayer
+{
+    /// <summary>
+    /// Layer visibility by the count of layers, for an assembly of several hosts.
+    /// </summary>
+    public class AssemblyViewLayerVisibilityByLayerCountMultiHostAssembly : IAssemblyViewLayerElementVisibility
+    {
+        private readonly AssemblyAndFramesInAssembly _assemblyAndFramesInAssembly;
+
+        public AssemblyViewLayerVisibilityByLayerCountMultiHostAssembly(AssemblyAndFramesInAssembly assemblyAndFramesInAssembly)
+        {
+            _assemblyAndFramesInAssembly = assemblyAndFramesInAssembly;
+        }
+    }
+}

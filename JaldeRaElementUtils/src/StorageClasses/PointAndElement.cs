@@ -1,0 +1,9 @@
+namespace JaldeRa.ElementUtils.StorageClasses
+{
+    /// <summary>
+    /// A point paired with the element found there.
+    /// </summary>
+    public class PointAndElement
+    {
+    }
+}

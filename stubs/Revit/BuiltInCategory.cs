@@ -1,0 +1,9 @@
+// Stand-in for Autodesk.Revit.DB.BuiltInCategory (Revit API): the categories the code names.
+namespace Autodesk.Revit.DB
+{
+    public enum BuiltInCategory
+    {
+        INVALID = -1,
+        OST_TitleBlocks = -2000280,
+    }
+}

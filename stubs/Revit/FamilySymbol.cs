@@ -1,0 +1,15 @@
+// Stand-in for Autodesk.Revit.DB.FamilySymbol (Revit API): a type of a family, in a category.
+namespace Autodesk.Revit.DB
+{
+    public class FamilySymbol : Element
+    {
+        public FamilySymbol(Document document, BuiltInCategory category, string familyName, string name) : base(document)
+        {
+            Category = new Category(category);
+            FamilyName = familyName;
+            Name = name;
+        }
+
+        public string FamilyName { get; }
+    }
+}
