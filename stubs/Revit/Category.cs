@@ -1,4 +1,5 @@
-// Stand-in for Autodesk.Revit.DB.Category (Revit API): an element category with its id and name.
+// Stand-in for Autodesk.Revit.DB.Category (Revit API): an element category with its id and name;
+// a built-in category's id is its BuiltInCategory value.
 namespace Autodesk.Revit.DB
 {
     public class Category
@@ -12,5 +13,7 @@ namespace Autodesk.Revit.DB
         public ElementId Id { get; }
 
         public string Name { get; }
+
+        public BuiltInCategory BuiltInCategory => (BuiltInCategory)Id.IntegerValue;
     }
 }

@@ -19,6 +19,11 @@ namespace Autodesk.Revit.DB
 
         public Settings Settings { get; } = new Settings();
 
+        /// <summary>Brings the model up to date after changes; the in-memory model is always up to date.</summary>
+        public void Regenerate()
+        {
+        }
+
         public Element GetElement(ElementId id) =>
             id != null && _elements.TryGetValue(id.IntegerValue, out var element) ? element : null;
     }

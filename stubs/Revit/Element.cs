@@ -24,7 +24,9 @@ namespace Autodesk.Revit.DB
 
         public ElementId Id { get; }
 
-        public Category Category { get; }
+        public virtual string Name { get; set; }
+
+        public Category Category { get; internal set; }
 
         public IList<Parameter> GetOrderedParameters() => new List<Parameter>(_parameters);
 
