@@ -13,6 +13,9 @@ namespace Autodesk.Revit.DB
 
         internal XYZ End { get; }
 
+        /// <summary>A copy of the curve, of the same kind.</summary>
+        public Curve Clone() => (Curve)MemberwiseClone();
+
         public XYZ GetEndPoint(int index)
         {
             switch (index)

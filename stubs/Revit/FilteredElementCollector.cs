@@ -15,6 +15,17 @@ namespace Autodesk.Revit.DB
             _elements = document.Elements;
         }
 
+        /// <summary>Collects the elements the view shows.</summary>
+        public FilteredElementCollector(Document document, ElementId viewId) : this(document)
+        {
+            if (!(document.GetElement(viewId) is View view))
+            {
+                throw new ArgumentException("The id is not the id of a view.", nameof(viewId));
+            }
+
+            _elements = _elements.Where(view.Shows);
+        }
+
         public FilteredElementCollector OfClass(Type type)
         {
             _elements = _elements.Where(type.IsInstanceOfType);
@@ -27,7 +38,15 @@ namespace Autodesk.Revit.DB
             return this;
         }
 
+        public FilteredElementCollector WhereElementIsNotElementType()
+        {
+            _elements = _elements.Where(e => !(e is ElementType));
+            return this;
+        }
+
         public IList<Element> ToElements() => _elements.ToList();
+
+        public ICollection<ElementId> ToElementIds() => _elements.Select(e => e.Id).ToList();
 
         public IEnumerator<Element> GetEnumerator() => _elements.GetEnumerator();
 

@@ -47,7 +47,16 @@ namespace Autodesk.Revit.DB
             return DistanceTo(other) < 1e-9;
         }
 
+        public double DotProduct(XYZ other)
+        {
+            return X * other.X + Y * other.Y + Z * other.Z;
+        }
+
         public static XYZ operator -(XYZ a, XYZ b) => new XYZ(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+
+        public static XYZ operator +(XYZ a, XYZ b) => new XYZ(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
+
+        public static XYZ operator *(XYZ a, double value) => new XYZ(a.X * value, a.Y * value, a.Z * value);
 
         public override string ToString() => $"({X}, {Y}, {Z})";
     }

@@ -41,6 +41,7 @@ namespace JaldeRa.Revit.SmartAssemblies.TMP.Rebars.Options
         /// </summary>
         public void Persist(ImageGeneratorOptions options)
         {
+            Directory.CreateDirectory(_path);
             ApplicationData.SerializeXmlWithPath(options, GetFullPath());
         }
 

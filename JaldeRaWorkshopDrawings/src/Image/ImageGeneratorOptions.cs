@@ -1,0 +1,6 @@
+namespace JaldeRa.WorkshopDrawings.Image
+{
+    public class ImageGeneratorOptions
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace JaldeRa.WorkshopDrawings.Model
+{
+    public class DimensionInfo
+    {
+    }
+}
