@@ -22,6 +22,9 @@ namespace Autodesk.Revit.DB
             return copy;
         }
 
+        /// <summary>A copy of the curve, of the same kind.</summary>
+        public Curve Clone() => (Curve)MemberwiseClone();
+
         public XYZ GetEndPoint(int index)
         {
             switch (index)

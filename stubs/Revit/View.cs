@@ -1,14 +1,21 @@
-// Stand-in for Autodesk.Revit.DB.View (Revit API): a view whose name is unique among its document's views.
+// Stand-in for Autodesk.Revit.DB.View (Revit API): a view of its document. Its name is unique
+// among the document's views; it shows every element but those hidden in it.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Autodesk.Revit.DB
 {
     public class View : Element
     {
-        public View(Document document, string name) : base(document)
+        private readonly HashSet<ElementId> _hidden = new HashSet<ElementId>();
+
+        public View(Document document, string name = null) : base(document)
         {
-            Name = name;
+            if (name != null)
+            {
+                Name = name;
+            }
         }
 
         public override string Name
@@ -24,5 +31,12 @@ namespace Autodesk.Revit.DB
                 base.Name = value;
             }
         }
+
+        public void HideElements(ICollection<ElementId> elementIdSet)
+        {
+            _hidden.UnionWith(elementIdSet);
+        }
+
+        internal bool Shows(Element element) => element != this && !_hidden.Contains(element.Id);
     }
 }

@@ -1,0 +1,9 @@
+namespace JaldeRa.Geometry.Model
+{
+    /// <summary>
+    /// A rectangle in model space.
+    /// </summary>
+    public class Rectangle3D
+    {
+    }
+}
