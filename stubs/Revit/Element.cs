@@ -28,6 +28,22 @@ namespace Autodesk.Revit.DB
 
         public Category Category { get; internal set; }
 
+        private ElementId _typeId = ElementId.InvalidElementId;
+
+        public ElementId GetTypeId() => _typeId;
+
+        /// <summary>Gives the element another type; its id stays.</summary>
+        public ElementId ChangeTypeId(ElementId typeId)
+        {
+            _typeId = typeId;
+            return Id;
+        }
+
+        /// <summary>The element's box in the view; null for an element without geometry.</summary>
+        public BoundingBoxXYZ get_BoundingBox(View view) => GetBoundingBox(view);
+
+        protected virtual BoundingBoxXYZ GetBoundingBox(View view) => null;
+
         public IList<Parameter> GetOrderedParameters() => new List<Parameter>(_parameters);
 
         internal void AddParameter(Parameter parameter) => _parameters.Add(parameter);
