@@ -26,6 +26,8 @@ namespace Autodesk.Revit.DB
 
         public Category Category { get; }
 
+        public string Name { get; set; }
+
         public IList<Parameter> GetOrderedParameters() => new List<Parameter>(_parameters);
 
         internal void AddParameter(Parameter parameter) => _parameters.Add(parameter);

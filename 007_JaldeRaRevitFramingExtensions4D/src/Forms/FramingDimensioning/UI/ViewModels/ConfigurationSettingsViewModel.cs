@@ -115,6 +115,18 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewMod
             VerticalSides = new[] { VerticalDirection.Bottom, VerticalDirection.Top };
         }
 
+        /// <summary>
+        /// The loaded dimension type (read from the repository when none are loaded) with the
+        /// stored one's id, else with its name, else the first.
+        /// </summary>
+        private static DisplayModel LoadDimensionDisplayModels(IDimensionTypesRepository repository, IEnumerable<DisplayModel> dimensionTypes, DisplayModel stored)
+        {
+            var types = dimensionTypes ?? repository.Get();
+            return types.FirstOrDefault(type => stored != null && type.Guid == stored.Guid)
+                ?? types.FirstOrDefault(type => stored != null && type.Name == stored.Name)
+                ?? types.FirstOrDefault();
+        }
+
         #endregion Private Methods
     }
 }

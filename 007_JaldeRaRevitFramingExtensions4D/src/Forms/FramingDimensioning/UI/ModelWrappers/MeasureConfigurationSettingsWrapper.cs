@@ -1,0 +1,20 @@
+using JaldeRa.Revit.FramingDimensioning.BusinessLogic.Model;
+
+namespace JaldeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ModelWrappers
+{
+    /// <summary>
+    /// A configuration's settings as the dimensioning windows edit them.
+    /// </summary>
+    public class MeasureConfigurationSettingsWrapper
+    {
+        public MeasureConfigurationSettingsWrapper(MeasureConfigurationSettings model)
+        {
+            Model = model;
+            TotalMeasureDetails = new TotalMeasureDetailsWrapper(model.TotalMeasureDetails);
+        }
+
+        public MeasureConfigurationSettings Model { get; }
+
+        public TotalMeasureDetailsWrapper TotalMeasureDetails { get; }
+    }
+}
