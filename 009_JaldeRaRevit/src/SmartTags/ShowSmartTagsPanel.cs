@@ -15,7 +15,7 @@ namespace JaldeRa.Revit.SmartTags
 			// A null image falls back to the packaged SmartTags16 icon, so the panel always has a
 			// title image.
 			if (titleImg == null)
-				titleImg = new BitmapImage(new System.Uri("pack://application:,,,/JaldeRa.Revit.SmartTags;component/Images/SmartTags16.png", System.UriKind.RelativeOrAbsolute));
+				titleImg = new BitmapImage(new System.Uri("pack://application:,,,/JaldeRa;component/Images/SmartTags16.png", System.UriKind.RelativeOrAbsolute));
 			_titleImg = titleImg;
 		}
 		public Result Start(UIApplication UiApp)
