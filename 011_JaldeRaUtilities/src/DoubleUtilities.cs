@@ -19,6 +19,16 @@ namespace JaldeRa.Utilities
             return value > other || value.IsDoublesEqual(other);
         }
 
+        public static bool IsMoreAndNotEqual(this double value, double other)
+        {
+            return value > other && !value.IsDoublesEqual(other);
+        }
+
+        public static bool IsLessOrEqual(this double value, double other)
+        {
+            return value < other || value.IsDoublesEqual(other);
+        }
+
         /// <summary>
         /// True when the angles, in degrees, are equal or 180° apart.
         /// </summary>

@@ -6,5 +6,6 @@ namespace Autodesk.Revit.DB
         INVALID = -1,
         OST_Walls = -2,
         OST_TitleBlocks = -3,
+        OST_DivisionProfile = -4,
     }
 }

@@ -666,7 +666,7 @@ namespace JaldeRa.Utilities.AppDomainUtils
         /// Any exception, including path resolution, yields null, so a corrupt file looks the same
         /// as a missing one. catchExceptions is not consulted.
         /// </summary>
-        public static object DeserializeXml(System.Type oSerializationClass, string sFileName, bool catchExceptions)
+        public static object DeserializeXml(System.Type oSerializationClass, string sFileName, bool catchExceptions = true)
         {
             try
             {

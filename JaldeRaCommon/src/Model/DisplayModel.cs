@@ -5,6 +5,10 @@ namespace JaldeRa.Common.Model
     /// </summary>
     public class DisplayModel
     {
+        public DisplayModel()
+        {
+        }
+
         public DisplayModel(string guid, string name)
         {
             Guid = guid;
@@ -12,6 +16,9 @@ namespace JaldeRa.Common.Model
         }
 
         public string Guid { get; }
+
+        /// <summary>The id: the same value as <see cref="Guid"/>.</summary>
+        public string Id => Guid;
 
         public string Name { get; }
     }

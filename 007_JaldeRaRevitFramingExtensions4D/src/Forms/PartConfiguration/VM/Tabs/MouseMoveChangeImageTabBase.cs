@@ -1,11 +1,8 @@
 using JaldeRa.CommonControls.UI.TreeConfiguration.Classes;
-using JaldeRa.GlobalConstants.SheetingMaterialType;
 using JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM;
 using JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs;
 using JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.View;
 using JaldeRa.Revit.WPFStyles.Base;
-using JaldeRa.Revit.WPFStyles.Binding;
-using Autodesk.Revit.DB.Structure;
 using System;
 using System.Linq;
 using System.Windows;
@@ -60,7 +57,7 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
                 t = @"pack://application:,,,/JaldeRa.Revit.FramingExtensions4D;component\Forms\PartConfiguration\Resources\NonSheathingParts\Images";
                 // Floor hosts are checked before the steel check for walls, so a floor in a steel
                 // tool gets ImagesFloorMetal, not ImagesM.
-                if (GLOBAL_STATE.FRAME_HOST_TYPE != FRAME_HOST_TYPE.WALL)
+                if (GLOBAL_STATE.FRAME_HOST_TYPE != FRAME_HOST_TYPES.WALL_FRAMING)
                 {
                     if (GLOBAL_STATE.IsSteelTool())
                     {
@@ -78,7 +75,7 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
             }
             else
             {
-                if (GLOBAL_STATE.FRAME_HOST_TYPE != FRAME_HOST_TYPE.WALL)
+                if (GLOBAL_STATE.FRAME_HOST_TYPE != FRAME_HOST_TYPES.WALL_FRAMING)
                 {
                     if (GLOBAL_STATE.IsSteelTool())
                     {

@@ -10,14 +10,14 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
         /// <summary>
         /// Starts empty so bindings read no items, not null, before any assignment.
         /// </summary>
-        List<ElementAndIdAndName> _allStructuralTypes = new List<ElementAndIdAndName>();
-        List<ElementAndIdAndName> _lineBasedTypes = new List<ElementAndIdAndName>();
+        List<ElementIdAndName> _allStructuralTypes = new List<ElementIdAndName>();
+        List<ElementIdAndName> _lineBasedTypes = new List<ElementIdAndName>();
 
         /// <summary>
         /// XmlSerializer skips this list, so it is never written with the settings.
         /// </summary>
         [System.Xml.Serialization.XmlIgnore]
-        public List<ElementAndIdAndName> AllStructuralTypes
+        public List<ElementIdAndName> AllStructuralTypes
         {
             get { return _allStructuralTypes; }
             // Only replacing the list notifies the screen; adding to or removing from the current
@@ -30,7 +30,7 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
         }
 
         [System.Xml.Serialization.XmlIgnore]
-        public List<ElementAndIdAndName> LineBasedTypes
+        public List<ElementIdAndName> LineBasedTypes
         {
             get { return _lineBasedTypes; }
             set

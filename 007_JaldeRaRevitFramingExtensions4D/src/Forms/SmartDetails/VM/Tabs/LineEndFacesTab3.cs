@@ -1,5 +1,4 @@
 using System;
-using System.Windows;
 using System.Windows.Controls;
 using Ac.Mui;
 using JaldeRa.Revit.FramingExtensions4D.Classes;

@@ -1,5 +1,4 @@
 using System.Windows.Markup;
-using System.Windows;
 using System.Windows.Controls;
 using Ac.Mui;
 using JaldeRa.Revit.FramingExtensions4D.Classes;

@@ -5,8 +5,6 @@ using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Interop;
-using static JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.Images;
-using static JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.SmartDetailsVMBase;
 
 namespace JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
 {

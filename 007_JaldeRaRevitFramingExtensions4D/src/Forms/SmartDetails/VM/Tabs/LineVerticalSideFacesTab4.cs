@@ -4,7 +4,6 @@ using JaldeRa.Revit.FramingExtensions4D.Classes;
 using JaldeRa.Revit.FramingExtensions4D.Classes.Utils;
 using JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.VM;
 using System;
-using System.Windows;
 using System.Runtime.InteropServices;
 
 namespace JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs

@@ -1,13 +1,8 @@
-using JaldeRa.Revit.FramingDimensioning.Groups.Commands;
-using JaldeRa.Revit.FramingExtensions4D.Drawing.Services;
-using JaldeRa.Revit.FramingExtensions4D.Forms.Base;
-using JaldeRa.Revit.FramingExtensions4D.Forms.Choosing.ViewModels;
 using System;
 using System.ComponentModel;
 using System.Text;
 using System.Windows;
 using System.Windows.Threading;
-using static JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.MainDetail;
 using JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails;
 using JaldeRa.Revit.FramingExtensions4D.Classes.Utils;
 using Ac.Mui;

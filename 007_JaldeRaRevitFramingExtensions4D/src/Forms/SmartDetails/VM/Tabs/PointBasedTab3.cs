@@ -3,11 +3,8 @@ using JaldeRa.Revit.FramingExtensions4D.Classes.Utils;
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
-using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Interop;
-using static JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.Images;
-using static JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.SmartDetailsVMBase;
 
 namespace JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
 {

@@ -1,8 +1,6 @@
 using JaldeRa.Revit.FramingExtensions4D.Classes.Utils;
 using System;
 using System.Runtime.InteropServices;
-using static JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.Images;
-using static JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.SmartDetailsVMBase;
 
 namespace JaldeRa.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
 {

@@ -1,3 +1,5 @@
+using Autodesk.Revit.DB;
+
 namespace JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes
 {
     /// <summary>
@@ -5,6 +7,17 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Op
     /// </summary>
     public class SerializedType
     {
+        public SerializedType()
+        {
+        }
+
+        public SerializedType(FamilySymbol type)
+        {
+            TypeName = type.Name;
+            TypeFamilyName = type.FamilyName;
+            TypeUID = type.Id.IntegerValue.ToString();
+        }
+
         public string TypeName { get; set; }
         public string TypeFamilyName { get; set; }
         public string TypeUID { get; set; }

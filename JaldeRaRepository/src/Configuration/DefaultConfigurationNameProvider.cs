@@ -1,0 +1,17 @@
+namespace JaldeRa.Repository.Configuration
+{
+    /// <summary>
+    /// The name of the default configuration of a configuration folder.
+    /// </summary>
+    public class DefaultConfigurationNameProvider
+    {
+        public DefaultConfigurationNameProvider(string pathToConfigs)
+        {
+            PathToConfigs = pathToConfigs;
+        }
+
+        public string PathToConfigs { get; }
+
+        public string ConfigurationName { get; set; }
+    }
+}
