@@ -2,6 +2,9 @@ using JaldeRa.Utilities.AppDomainUtils;
 
 namespace JaldeRa.Revit.FramingExtensions4D
 {
+    /// <summary>
+    /// Where the tool keeps its files.
+    /// </summary>
     public static class GLOBAL_PARAMETERS
     {
         /// <summary>
@@ -11,6 +14,22 @@ namespace JaldeRa.Revit.FramingExtensions4D
         public static string GetRootFolderOfWorkshopAndDimensioning()
         {
             return ApplicationData.GetApplicationDataAndToolFolder();
+        }
+
+        /// <summary>
+        /// The folder of the part split configurations in the application data folder.
+        /// </summary>
+        public static string GetSplitPartsConfigPath()
+        {
+            return ApplicationData.GetFolderInApplicationDataAndToolFolder("SplitPartsConfigurations");
+        }
+
+        /// <summary>
+        /// The folder of the sheathing split configurations in the application data folder.
+        /// </summary>
+        public static string GetSplitSheathingPartsConfigPath()
+        {
+            return ApplicationData.GetFolderInApplicationDataAndToolFolder("SplitSheathingPartsConfigurations");
         }
     }
 }
