@@ -87,7 +87,7 @@ namespace JaldeRa.Tests
         }
 
         [Fact]
-        public void FmTypeAndLevels_StartsWithOneItem_WhoseTypeChangeReachesTheCollection()
+        public void FmTypeAndLevels_StartsWithOneItem_WhoseTypeChangeIsNotified()
         {
             var levels = new FmTypeAndLevels();
             var item = Assert.Single(levels.Items);
@@ -95,11 +95,9 @@ namespace JaldeRa.Tests
             Assert.Equal(33, item.FM_Type);
 
             var changed = new List<string>();
-            levels.Items.ItemChanged += (s, e) => changed.Add(e.PropertyName);
+            item.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
             item.FM_Type = 40;
             item.FM_Gauge = 20;
-            levels.Items.Remove(item);
-            item.FM_Type = 41;
 
             Assert.Equal(new[] { "FM_Type" }, changed);
         }

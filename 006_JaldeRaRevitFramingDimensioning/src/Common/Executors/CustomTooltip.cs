@@ -30,7 +30,7 @@ namespace JaldeRa.Revit.FramingDimensioning.Common.Executors
         /// <summary>
         /// How long the tooltip stays open before the long text shows, in milliseconds.
         /// </summary>
-        public int LongTooltipDelay { get; set; } = 2000;
+        private const int LongTooltipDelay = 2000;
 
         public bool HasLongTooltip()
         {
