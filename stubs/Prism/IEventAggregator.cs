@@ -1,8 +1,7 @@
-// Stand-in for Prism.Events.IEventAggregator (Prism library): hands out one shared instance of each event type.
+// Stand-in for Prism.Events.IEventAggregator (Prism library): the main code takes it only as a parameter type.
 namespace Prism.Events
 {
     public interface IEventAggregator
     {
-        TEventType GetEvent<TEventType>() where TEventType : EventBase, new();
     }
 }

@@ -1,23 +1,7 @@
-// Stand-in for Prism.Events.PubSubEvent (Prism library): an event without payload that calls its subscribers.
-using System;
-using System.Collections.Generic;
-
+// Stand-in for Prism.Events.PubSubEvent (Prism library): the main code uses it only as a base class.
 namespace Prism.Events
 {
-    public class PubSubEvent : EventBase
+    public class PubSubEvent
     {
-        private readonly List<Action> _subscribers = new List<Action>();
-
-        public void Subscribe(Action action) => _subscribers.Add(action);
-
-        public void Unsubscribe(Action action) => _subscribers.Remove(action);
-
-        public void Publish()
-        {
-            foreach (var action in _subscribers.ToArray())
-            {
-                action();
-            }
-        }
     }
 }

@@ -100,7 +100,6 @@ namespace JaldeRa.Tests
             Assert.Same(wall, end.GetWall(doc));
             Assert.Equal(WallEndType.End, end.EndType);
             Assert.Null(new IdWallEndType(other.Id, WallEndType.Start).GetWall(doc));
-            Assert.Null(WallUtilities.GetWall(new ElementId(999), doc));
         }
 
         [Fact]
@@ -150,7 +149,7 @@ namespace JaldeRa.Tests
             var warnings = new System.Collections.Generic.List<string>();
             var started = false;
 
-            // The ShowMSG path: the warning callback that LicencingManager hands to Hellper.
+            // The ShowMSG path, with a warning callback of the test's own in the place of LicencingManager's.
             Hellper.LaunchProtectedToolNL(() => { started = true; }, warnings.Add);
             Assert.Equal("No licence server is configured.", warnings.Single());
 

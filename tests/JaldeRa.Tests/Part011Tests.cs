@@ -60,6 +60,16 @@ namespace JaldeRa.Tests
         }
 
         [Fact]
+        public void GetFileNameInFolder_InAMissingFolder_GivesAPathThatCanBeWritten()
+        {
+            string folder = Path.Combine(_appData, "missing", "deeper");
+            string path = ApplicationData.GetFileNameInFolder("d.txt", folder, FileExistsAction.None).Replace('\\', Path.DirectorySeparatorChar);
+
+            File.WriteAllText(path, "written");
+            Assert.Equal("written", File.ReadAllText(Path.Combine(folder, "d.txt")));
+        }
+
+        [Fact]
         public void TheHackAndCltOrDocumentationKeys_OverrideTheSubProductFolder()
         {
             ConfigAppDomain.InitAppDomain("en", "Prod", "Sub", "");

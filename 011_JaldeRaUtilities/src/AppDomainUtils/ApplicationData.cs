@@ -261,7 +261,8 @@ namespace JaldeRa.Utilities.AppDomainUtils
             {
                 string[] folders = FileName.Split('\\');
                 string path = Folder;
-                for (int i = 0; i <= folders.Length - 1; i++)
+                System.IO.Directory.CreateDirectory(path);
+                for (int i = 0; i < folders.Length - 1; i++)
                 {
                     path = path + @"\" + folders[i];
                     if (!System.IO.Directory.Exists(path))
@@ -666,7 +667,7 @@ namespace JaldeRa.Utilities.AppDomainUtils
         /// Any exception, including path resolution, yields null, so a corrupt file looks the same
         /// as a missing one. catchExceptions is not consulted.
         /// </summary>
-        public static object DeserializeXml(System.Type oSerializationClass, string sFileName, bool catchExceptions = true)
+        public static object DeserializeXml(System.Type oSerializationClass, string sFileName, bool catchExceptions)
         {
             try
             {

@@ -15,11 +15,11 @@ namespace JaldeRa.Common.Model
             Name = name;
         }
 
-        public string Guid { get; }
+        public string Guid { get; set; }
 
         /// <summary>The id: the same value as <see cref="Guid"/>.</summary>
         public string Id => Guid;
 
-        public string Name { get; }
+        public string Name { get; set; }
     }
 }

@@ -4,8 +4,6 @@ using JaldeRa.Revit.Extentions.Utilities;
 using JaldeRa.Revit.FramingDimensioning.DataAccess;
 using JaldeRa.Revit.FramingExtensions4D.Forms.SmartAssemblies.Priority;
 using JaldeRa.WorkshopDrawings.Model;
-using Rectangle3D = JaldeRa.Geometry.Model.Rectangle3D;
-using XYZ = JaldeRa.Geometry.Model.XYZ;
 using System;using System.Collections.Generic;using System.Linq;using JaldeRa.ElementExtentions;using JaldeRa.Geometry.Extensions.Model;using Autodesk.Revit.DB;using Autodesk.Revit.DB.Architecture;using Element = Autodesk.Revit.DB.Element;
 
 namespace JaldeRa.Revit.SmartAssemblies.TMP.DimensionSystem.DimensionComments

@@ -10,7 +10,8 @@ using JaldeRa.WorkshopDrawings.Model;
 namespace JaldeRa.Revit.SmartAssemblies.TMP.DimensionSystem.DimensionComments
 {
     /// <summary>
-    /// Places the text notes of a smart assembly's dimensions; special cases override the hooks.
+    /// Holds the element's bounding planes and the smart assembly settings for the text notes of its
+    /// dimensions, and the default hook that special cases override.
     /// </summary>
     public class SmartAssembliesDefaultTextNoteAnnotater
     {

@@ -6,7 +6,7 @@ using JaldeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels;
 namespace JaldeRa.Revit.SmartTags.QuickMenu
 {
     /// <summary>
-    /// The Smart Tags panel's tasks. One panel is open at a time: Disposed is false from the
+    /// The Smart Tags panel's view model; it keeps one panel open at a time: Disposed is false from the
     /// panel's creation until it is disposed.
     /// </summary>
     public class SmartTagsAsyncMainViewVM : AsyncMainViewModel, IDisposable

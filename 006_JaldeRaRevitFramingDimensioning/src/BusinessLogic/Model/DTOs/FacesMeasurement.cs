@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using JaldeRa.Repository;
 using JaldeRa.Revit.FramingDimensioning.BusinessLogic.Measure;
 using Autodesk.Revit.DB;
+using JaldeRa.Revit.Extentions;
 using JaldeRa.Utilities;
 
 using JaldeRa.Geometry;

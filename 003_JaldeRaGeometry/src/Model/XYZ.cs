@@ -1,9 +1,0 @@
-namespace JaldeRa.Geometry.Model
-{
-    /// <summary>
-    /// A point of the geometry library's own model.
-    /// </summary>
-    public class XYZ
-    {
-    }
-}

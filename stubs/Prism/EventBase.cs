@@ -1,7 +1,0 @@
-// Stand-in for Prism.Events.EventBase (Prism library): the base of the events an aggregator hands out.
-namespace Prism.Events
-{
-    public abstract class EventBase
-    {
-    }
-}
