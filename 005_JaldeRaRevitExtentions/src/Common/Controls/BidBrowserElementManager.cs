@@ -4,16 +4,10 @@ using System.Windows.Forms;
 namespace JaldeRa.Revit.Extentions.Common.Controls
 {
     /// <summary>
-    /// Manages the elements of a browser form on its panel; the column named by
-    /// elementObjectColumnName holds the element objects.
+    /// Base of the managers of a browser form's elements; keeps whether the manager's menu is loaded.
     /// </summary>
     public class BidBrowserElementManager
     {
-        protected readonly BidBrowser _formBidBrowser;
-        protected readonly string _elementObjectColumnName;
-        protected readonly UIApplication _uiApp;
-        protected readonly Panel _panel;
-
         /// <summary>
         /// Set once the manager's menu is loaded.
         /// </summary>
@@ -21,10 +15,6 @@ namespace JaldeRa.Revit.Extentions.Common.Controls
 
         public BidBrowserElementManager(BidBrowser formBidBrowser, string elementObjectColumnName, UIApplication uiApp, Panel panel)
         {
-            _formBidBrowser = formBidBrowser;
-            _elementObjectColumnName = elementObjectColumnName;
-            _uiApp = uiApp;
-            _panel = panel;
         }
     }
 }

@@ -7,34 +7,17 @@ using JaldeRa.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model;
 namespace JaldeRa.Revit.FramingExtensions4D.Classes.Framing.Update.Cut
 {
     /// <summary>
-    /// Cuts beams with the beams of a custom connection, following the connection's cut settings.
+    /// Base of the cutters of a custom connection's beams: whether a beam may be cut through its
+    /// middle, and the CNC record of a cut beam end.
     /// </summary>
     public class CustomConnectionDoubleCutSettingsCutterWithSplitBeams
     {
-        protected readonly TotalFrame _frame;
-        protected readonly Document _doc;
-        protected readonly CustomConnectionBase _customConnection;
-        protected readonly List<FramingBeam> _framingBeams;
-        protected readonly List<FamilyInstance> _customConnectionBeams;
-        protected readonly IEnumerable<FamilyInstance> _beamsToCut;
-        protected readonly List<FamilyInstance> _elementsCuttingNoggingsWithVoid;
-        protected readonly bool _cutStart;
-        protected readonly bool _cutEnd;
         protected readonly CncInverseCommands _cncInverseCommands = new CncInverseCommands();
 
         public CustomConnectionDoubleCutSettingsCutterWithSplitBeams(TotalFrame frame, Document doc, CustomConnectionBase customConnection,
             List<FramingBeam> framingBeams, List<FamilyInstance> customConnectionBeams, IEnumerable<FamilyInstance> beamsToCut,
             List<FamilyInstance> elementsCuttingNoggingsWithVoid, bool cutStart, bool cutEnd)
         {
-            _frame = frame;
-            _doc = doc;
-            _customConnection = customConnection;
-            _framingBeams = framingBeams;
-            _customConnectionBeams = customConnectionBeams;
-            _beamsToCut = beamsToCut;
-            _elementsCuttingNoggingsWithVoid = elementsCuttingNoggingsWithVoid;
-            _cutStart = cutStart;
-            _cutEnd = cutEnd;
         }
 
         /// <summary>

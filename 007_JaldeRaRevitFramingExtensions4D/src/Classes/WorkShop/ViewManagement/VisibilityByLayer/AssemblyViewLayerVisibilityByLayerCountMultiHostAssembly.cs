@@ -7,11 +7,8 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.WorkShop.ViewManagement.Visi
     /// </summary>
     public class AssemblyViewLayerVisibilityByLayerCountMultiHostAssembly : IAssemblyViewLayerElementVisibility
     {
-        private readonly AssemblyAndFramesInAssembly _assemblyAndFramesInAssembly;
-
         public AssemblyViewLayerVisibilityByLayerCountMultiHostAssembly(AssemblyAndFramesInAssembly assemblyAndFramesInAssembly)
         {
-            _assemblyAndFramesInAssembly = assemblyAndFramesInAssembly;
         }
     }
 }
