@@ -109,9 +109,11 @@ namespace JaldeRa.Tests
         }
 
         [Fact]
-        public void Tree_WithoutConfiguration_StaysEmpty()
+        public void Tree_WithoutConfiguration_IsBuiltFromADefaultOne()
         {
-            Assert.Empty(new PartOrSheathingConfigurationTreeWindowVM<PartConfigurationVM>().TreeNodes);
+            var vm = new PartOrSheathingConfigurationTreeWindowVM<PartConfigurationVM>();
+            Assert.NotNull(vm.SAS);
+            Assert.Equal(10, vm.TreeNodes.Count);
         }
 
         [Fact]

@@ -664,8 +664,8 @@ namespace JaldeRa.Utilities.AppDomainUtils
 
 
         /// <summary>
-        /// Any exception, including path resolution, yields null, so a corrupt file looks the same
-        /// as a missing one. catchExceptions is not consulted.
+        /// A missing file yields null. With catchExceptions any exception, including path
+        /// resolution, yields null too; without it the exception propagates.
         /// </summary>
         public static object DeserializeXml(System.Type oSerializationClass, string sFileName, bool catchExceptions)
         {
@@ -683,7 +683,7 @@ namespace JaldeRa.Utilities.AppDomainUtils
                 }
             }
 
-            catch (Exception)
+            catch (Exception) when (catchExceptions)
             {
                 return null;
 

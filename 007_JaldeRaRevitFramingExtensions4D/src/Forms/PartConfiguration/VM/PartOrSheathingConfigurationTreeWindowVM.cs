@@ -30,15 +30,14 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
         private T _sas = new T();
 
         /// <summary>
-        /// Passing null, or omitting the argument, replaces the default instance with null, so SAS
-        /// is null afterwards. Neither type test in InitTabs then matches, and the tree stays
-        /// empty.
+        /// Passing null, or omitting the argument, keeps the default instance, so the tree is built
+        /// from a new T.
         /// </summary>
         public PartOrSheathingConfigurationTreeWindowVM(T sas = null)
         {
             // The assignment must come before the subscription and before InitTabs. Both read
             // _sas, and InitTabs decides which tree to build from its runtime type.
-            _sas = sas;
+            _sas = sas ?? _sas;
             // The handler is attached only when the settings object raises change notifications.
             // Otherwise tab images are refreshed once, at the end of InitTabs.
             var notifyPropertyChanged = _sas as INotifyPropertyChanged;

@@ -1,5 +1,6 @@
 using Autodesk.Revit.DB;
 using System.Collections.Generic;
+using JaldeRa.Utilities.ErrorLogUtils;
 
 namespace JaldeRa.Revit.FramingExtensions4D.Classes.Framing.Bracing.BraceGroups
 {
@@ -32,7 +33,7 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.Framing.Bracing.BraceGroups
         public List<FamilyInstance> GetAllBeams(Document doc)
         {
             List<FamilyInstance> result = new List<FamilyInstance>();
-            // A throw from any group ends the loop silently; beams already added from earlier
+            // A throw from any group is logged and ends the loop; beams already added from earlier
             // groups are still returned.
             try
             {
@@ -45,7 +46,7 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.Framing.Bracing.BraceGroups
                     }
                 }
             }
-            catch { }
+            catch (System.Exception exception) { exception.LogError(); }
             return result;
         }
 

@@ -4,6 +4,7 @@ using JaldeRa.Repository.Repositories.Implementations;
 using JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes;
 using JaldeRa.Revit.FramingExtensions4D.Classes.Parts.Split.Strategies;
 using JaldeRa.Utilities;
+using JaldeRa.Utilities.ErrorLogUtils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -32,12 +33,12 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.PartConfi
             // default value.
             if (typeof(T) == typeof(SheathingConfigurationVM))
             {
-                config = psc.SheathingConfiguration;
+                config = psc.SheathingConfiguration as T;
                 _pathToConfigs = GLOBAL_PARAMETERS.GetSplitSheathingPartsConfigPath();
             }
             if (typeof(T) == typeof(PartConfigurationVM))
             {
-                config = psc.PanelingConfiguration;
+                config = psc.PanelingConfiguration as T;
                 _pathToConfigs = GLOBAL_PARAMETERS.GetSplitPartsConfigPath();
             }
 
@@ -105,7 +106,7 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.PartConfi
         }
 
         /// <summary>
-        /// Recomputes the helper data for either configuration kind. Any exception is swallowed, so
+        /// Recomputes the helper data for either configuration kind. Any exception is logged, and
         /// the result can be left partly filled.
         /// </summary>
         public static void OnDeserializedFillNeededData(T item)
@@ -138,8 +139,9 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.PartConfi
                     PartOrSheathingConfigurationVmRepository<T>.FillNeededData(serializedTypes, profiles, ss);
                 }
             }
-            catch
+            catch (Exception exception)
             {
+                exception.LogError();
             }
         }
 
