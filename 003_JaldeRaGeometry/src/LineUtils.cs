@@ -9,8 +9,8 @@ namespace JaldeRa.Geometry
         /// </summary>
         public static bool AreLinesEqual(Line first, Line second)
         {
-            XYZ a0 = CurveUtils.GetEndPoint(first, 0), a1 = CurveUtils.GetEndPoint(first, 1);
-            XYZ b0 = CurveUtils.GetEndPoint(second, 0), b1 = CurveUtils.GetEndPoint(second, 1);
+            XYZ a0 = first.GetEndPoint(0), a1 = first.GetEndPoint(1);
+            XYZ b0 = second.GetEndPoint(0), b1 = second.GetEndPoint(1);
             return (a0.IsAlmostEqualTo(b0) && a1.IsAlmostEqualTo(b1))
                 || (a0.IsAlmostEqualTo(b1) && a1.IsAlmostEqualTo(b0));
         }

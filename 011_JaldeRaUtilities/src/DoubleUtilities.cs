@@ -7,7 +7,7 @@ namespace JaldeRa.Utilities
     /// </summary>
     public static class DoubleUtilities
     {
-        public const double Tolerance = 1e-6;
+        private const double Tolerance = 1e-6;
 
         public static bool IsDoublesEqual(this double value, double other)
         {

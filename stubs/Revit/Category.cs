@@ -13,7 +13,5 @@ namespace Autodesk.Revit.DB
         public ElementId Id { get; }
 
         public string Name { get; }
-
-        public BuiltInCategory BuiltInCategory => (BuiltInCategory)Id.IntegerValue;
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for Autodesk.Revit.DB.DimensionType (Revit API): a named type of dimension in a document.
 namespace Autodesk.Revit.DB
 {
-    public class DimensionType : Element
+    public class DimensionType : ElementType
     {
         public DimensionType(Document document, string name) : base(document)
         {

@@ -38,11 +38,7 @@ namespace Autodesk.Revit.DB
             return this;
         }
 
-        public FilteredElementCollector OfCategory(BuiltInCategory category)
-        {
-            _elements = _elements.Where(e => e.Category?.BuiltInCategory == category);
-            return this;
-        }
+        public FilteredElementCollector OfCategory(BuiltInCategory category) => OfCategoryId(new ElementId((int)category));
 
         public FilteredElementCollector WhereElementIsNotElementType()
         {

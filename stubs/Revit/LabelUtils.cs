@@ -20,7 +20,7 @@ namespace Autodesk.Revit.DB
                 throw new ArgumentException("There is no label for " + value + ".");
             }
 
-            string name = Regex.Replace(value.ToString(), "^(UT|PG|OST|DUT)_", "").Replace('_', ' ');
+            string name = Regex.Replace(value.ToString(), "^(UT|PG|OST)_", "").Replace('_', ' ');
             name = Regex.Replace(name, "(?<=[a-z])(?=[A-Z])", " ");
             return name.Substring(0, 1).ToUpperInvariant() + name.Substring(1).ToLowerInvariant();
         }

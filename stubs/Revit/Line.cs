@@ -10,7 +10,7 @@ namespace Autodesk.Revit.DB
 
         public static Line CreateBound(XYZ start, XYZ end)
         {
-            if (start.DistanceTo(end) < 1e-9)
+            if (start.IsAlmostEqualTo(end))
             {
                 throw new System.ArgumentException("The points are too close to make a line.");
             }

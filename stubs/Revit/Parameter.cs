@@ -6,12 +6,9 @@ namespace Autodesk.Revit.DB
         /// <summary>Makes the parameter and adds it to the element's parameters.</summary>
         public Parameter(Element element, Definition definition)
         {
-            Element = element;
             Definition = definition;
             element.AddParameter(this);
         }
-
-        public Element Element { get; }
 
         public Definition Definition { get; }
     }

@@ -12,7 +12,6 @@ using JaldeRa.Revit.Extentions.BID.WallJoins;
 using JaldeRa.Revit.Extentions.BID.WallSplits;
 using JaldeRa.Revit.Extentions.BID.WallSplits.RecalculatedGapDistanceProviders;
 using JaldeRa.Revit.Extentions.Common.Controls;
-using JaldeRa.Revit.Extentions.Common.Interfaces;
 using JaldeRa.Revit.Extentions.Forms;
 using JaldeRa.Revit.Extentions.Licencing;
 using JaldeRa.Revit.Extentions.Models;
@@ -21,24 +20,12 @@ using Xunit;
 
 namespace JaldeRa.Tests
 {
-    public class Part005Tests : IDisposable
+    public class Part005Tests
     {
-        private readonly string _dataHome = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-        private readonly string _oldDataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
-
         public Part005Tests()
         {
             // The licence storage lives under the application data folder: keep it in a temporary one.
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", _dataHome);
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", _oldDataHome);
-            if (Directory.Exists(_dataHome))
-            {
-                Directory.Delete(_dataHome, true);
-            }
+            TempAppData.Use();
         }
 
         private static Element ElementWith(Document doc, Category category, params string[] parameters)
@@ -64,9 +51,9 @@ namespace JaldeRa.Tests
 
             using (var form = new BidBrowser())
             {
-                var browser = new ElementBrowserModify2(new UIApplication(new UIDocument(doc)), form);
+                var browser = new ElementBrowserModify2 { uiApp = new UIApplication(new UIDocument(doc)), bidBrowser = form };
                 browser.Elements.AddRange(new[] { wall, door, wall });
-                IModifyElementsController2 controller = new AnalyseParametersController();
+                var controller = new AnalyseParametersController();
                 controller.InitController(ref browser);
 
                 var data = form.ParameterData;
@@ -179,23 +166,15 @@ namespace JaldeRa.Tests
                 },
             };
             var serializer = new XmlSerializer(typeof(Takeoff));
-            var file = Path.Combine(_dataHome, "takeoff.xml");
-            Directory.CreateDirectory(_dataHome);
-            using (var stream = File.Create(file))
-            {
-                serializer.Serialize(stream, takeoff);
-            }
+            var written = new StringWriter();
+            serializer.Serialize(written, takeoff);
 
-            Takeoff read;
-            using (var stream = File.OpenRead(file))
-            {
-                read = (Takeoff)serializer.Deserialize(stream);
-            }
+            var read = (Takeoff)serializer.Deserialize(new StringReader(written.ToString()));
             var group = read.Catalog.Single();
             var inner = group.ItemGroup.Single();
             Assert.Equal(new[] { "Walls", "1", "Studs", "1.1", "c7" }, new[] { group.Name, group.WBS, inner.Name, inner.WBS, inner.CatalogId });
 
-            var other = File.ReadAllText(file).Replace("nw-TakeoffCatalog-10.0.xsd", "nw-TakeoffCatalog-9.0.xsd");
+            var other = written.ToString().Replace("nw-TakeoffCatalog-10.0.xsd", "nw-TakeoffCatalog-9.0.xsd");
             Assert.Throws<InvalidOperationException>(() => serializer.Deserialize(new StringReader(other)));
         }
     }

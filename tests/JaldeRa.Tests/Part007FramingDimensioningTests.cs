@@ -148,7 +148,7 @@ namespace JaldeRa.Tests
         {
             var doc = new Document();
             var linear = new DimensionType(doc, "Linear");
-            var arrow = new DimensionType(doc, "Arrow");
+            new DimensionType(doc, "Arrow");
             var labels = new Repository<DisplayModel> { All = () => new List<DisplayModel> { new DisplayModel("p", "Mark") } };
             var vm = new ConfigurationSettingsViewModel(null, new DimensionTypesRepository(doc), labels);
             Assert.Equal(new[] { "Arrow", "Linear" }, vm.DimensionTypes.Select(t => t.Name));
@@ -156,16 +156,16 @@ namespace JaldeRa.Tests
             Assert.Equal(new[] { VerticalDirection.Bottom, VerticalDirection.Top }, vm.VerticalSides);
 
             var model = new MeasureConfigurationSettings();
-            model.TotalMeasureDetails.HorizontalDimensionType = new DisplayModel(arrow.Id.ToString(), "Renamed");
-            model.TotalMeasureDetails.VerticalDimensionType = new DisplayModel("999", "Linear");
+            model.TotalMeasureDetails.HorizontalDimensionType = new DisplayModel(linear.Id.ToString(), "Renamed");
+            model.TotalMeasureDetails.VerticalDimensionType = new DisplayModel("999", "Gone");
             model.TotalMeasureDetails.HorizontalTextNote.Parameter = new DisplayModel("p", "Mark");
             var settings = new MeasureConfigurationSettingsWrapper(model);
             var configuration = new MeasureConfigurationWrapper(new MeasureConfiguration { Rules = { new MeasureRule { CategoryId = 77 } } });
 
             vm.ChangeConfigurationSettings(settings, configuration);
 
-            Assert.Same(vm.DimensionTypes.First(), vm.TotalMeasureDetails.HorizontalDimensionType);
-            Assert.Same(vm.DimensionTypes.Last(), vm.TotalMeasureDetails.VerticalDimensionType);
+            Assert.Same(vm.DimensionTypes.Last(), vm.TotalMeasureDetails.HorizontalDimensionType);
+            Assert.Same(vm.DimensionTypes.First(), vm.TotalMeasureDetails.VerticalDimensionType);
             Assert.Equal(new[] { 77 }, labels.AskedCategories);
             var none = new EmptyFilterBy<Element, Parameter>();
             Assert.Equal(none.Guid, model.TotalMeasureDetails.HorizontalTextNote.Parameter.Guid);

@@ -66,7 +66,7 @@ namespace JaldeRa.Tests
         }
 
         [Fact]
-        public void TheCommand_RefusedByTheLicenceServer_WarnsTheUser_AndOpensNoPanel()
+        public void TheCommand_WithoutANetworkLicence_WarnsTheUser_AndOpensNoPanel()
         {
             TempAppData.Use();
             string warned = null;

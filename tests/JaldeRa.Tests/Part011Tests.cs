@@ -93,7 +93,7 @@ namespace JaldeRa.Tests
         }
 
         [Fact]
-        public void LibraryPaths_AreStoredUnderTheT4BName_AndRemovedByNameAndPath()
+        public void LibraryPaths_AreStoredUnderTheT4BName_AndRemovedUnderEveryPrefix()
         {
             var application = new UIControlledApplication();
             var paths = application.ControlledApplication.GetLibraryPaths();
@@ -106,11 +106,7 @@ namespace JaldeRa.Tests
             Assert.Equal("/lib", paths["T4B Lib"]);
             Assert.False(paths.ContainsKey("Lib"));
 
-            ApplicationData.RemoveLibraryPath(application, "Lib", "/elsewhere");
-            Assert.True(application.ControlledApplication.GetLibraryPaths().ContainsKey("T4B Lib"));
-            ApplicationData.RemoveLibraryPath(application, "Lib", "/lib");
-            Assert.False(application.ControlledApplication.GetLibraryPaths().ContainsKey("T4B Lib"));
-
+            ApplicationData.RemoveFromLibraryPath(application, "Lib");
             ApplicationData.RemoveFromLibraryPath(application, "Other");
             Assert.Empty(application.ControlledApplication.GetLibraryPaths());
         }

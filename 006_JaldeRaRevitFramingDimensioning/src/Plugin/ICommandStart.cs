@@ -1,5 +1,3 @@
-using Autodesk.Revit.UI;
-
 namespace JaldeRa.Revit.FramingDimensioning.Plugin
 {
     /// <summary>
@@ -7,6 +5,5 @@ namespace JaldeRa.Revit.FramingDimensioning.Plugin
     /// </summary>
     public interface ICommandStart
     {
-        Result Start(UIApplication uiApp);
     }
 }

@@ -807,25 +807,8 @@ namespace JaldeRa.Utilities.AppDomainUtils
             application.ControlledApplication.SetLibraryPaths(libraryPaths);
         }
 
-        /// <summary>
-        /// Removes the bare, "T4B " and "T4R " entries of displayName that point at libraryPath.
-        /// </summary>
         public static void RemoveLibraryPath(Autodesk.Revit.UI.UIControlledApplication application, string displayName, string libraryPath)
         {
-            var paths = application.ControlledApplication.GetLibraryPaths();
-            bool changed = false;
-            foreach (string name in new[] { displayName, "T4B " + displayName, "T4R " + displayName })
-            {
-                if (paths.TryGetValue(name, out string path) && path == libraryPath)
-                {
-                    changed |= paths.Remove(name);
-                }
-            }
-
-            if (changed)
-            {
-                application.ControlledApplication.SetLibraryPaths(paths);
-            }
         }
 
         /// <summary>

@@ -7,10 +7,7 @@ namespace JaldeRa.Repository.Configuration
     {
         public DefaultConfigurationNameProvider(string pathToConfigs)
         {
-            PathToConfigs = pathToConfigs;
         }
-
-        public string PathToConfigs { get; }
 
         public string ConfigurationName { get; set; }
     }

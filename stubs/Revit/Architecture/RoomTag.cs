@@ -4,7 +4,7 @@ namespace Autodesk.Revit.DB.Architecture
 {
     public class RoomTag : Element
     {
-        public RoomTag(Document document, XYZ tagHeadPosition = null) : base(document)
+        public RoomTag(Document document, XYZ tagHeadPosition) : base(document)
         {
             TagHeadPosition = tagHeadPosition;
         }

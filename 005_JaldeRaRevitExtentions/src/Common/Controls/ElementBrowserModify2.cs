@@ -14,12 +14,6 @@ namespace JaldeRa.Revit.Extentions.Common.Controls
         public UIApplication uiApp;
         public List<Element> Elements = new List<Element>();
 
-        public ElementBrowserModify2(UIApplication uiApp, BidBrowser bidBrowser)
-        {
-            this.uiApp = uiApp;
-            this.bidBrowser = bidBrowser;
-        }
-
         /// <summary>
         /// The categories of the listed elements, each once, in listing order.
         /// </summary>

@@ -5,6 +5,5 @@ namespace JaldeRa.Revit.Extentions.Common.Interfaces
     /// </summary>
     public interface IModifyElementsController2
     {
-        void InitController(ref JaldeRa.Revit.Extentions.Common.Controls.ElementBrowserModify2 elementBrowser);
     }
 }

@@ -2,6 +2,5 @@ namespace JaldeRa.Revit.FramingDimensioning.Common.Factories
 {
     public interface IFactory<T, TKey>
     {
-        T Create(TKey key);
     }
 }

@@ -10,15 +10,6 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses
     {
         public LineBeamAndSegmentUID(Line segmentLine, string segmentUid, FamilyInstance segmentBeam, StudType typeOfStud)
         {
-            SegmentLine = segmentLine;
-            SegmentUid = segmentUid;
-            SegmentBeam = segmentBeam;
-            TypeOfStud = typeOfStud;
         }
-
-        public Line SegmentLine { get; }
-        public string SegmentUid { get; }
-        public FamilyInstance SegmentBeam { get; }
-        public StudType TypeOfStud { get; }
     }
 }

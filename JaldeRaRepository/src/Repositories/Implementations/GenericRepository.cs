@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using System.IO;
 using JaldeRa.Repository.Common;
 using JaldeRa.Repository.Configuration;
-using JaldeRa.Utilities.SerializationUtils;
 
 namespace JaldeRa.Repository.Repositories.Implementations
 {
@@ -15,19 +13,10 @@ namespace JaldeRa.Repository.Repositories.Implementations
         protected List<DeserializedObjectFromFile<T>> _configurations = new List<DeserializedObjectFromFile<T>>();
 
         /// <summary>
-        /// With load, reads every configuration file of the folder that GetPath names; a file that
-        /// cannot be read is left out.
+        /// The one repository here holds its configurations in memory and passes false.
         /// </summary>
         protected GenericRepository(bool load)
         {
-            if (!load || !Directory.Exists(GetPath()))
-                return;
-
-            foreach (string file in Directory.GetFiles(GetPath(), "*.xml"))
-            {
-                if (Serializer.DeserializeXml(typeof(T), file, true, true) is T item)
-                    _configurations.Add(new DeserializedObjectFromFile<T>(item, file));
-            }
         }
 
         public IEnumerable<DeserializedObjectFromFile<T>> Configurations => _configurations;

@@ -5,6 +5,5 @@ namespace JaldeRa.GeometryAnalyzer.GeometryParsers.CutParsing.CutTypes
     /// </summary>
     public interface ICut
     {
-        bool AreEqual(ICut other);
     }
 }

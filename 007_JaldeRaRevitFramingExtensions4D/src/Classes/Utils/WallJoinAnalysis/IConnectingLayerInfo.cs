@@ -1,6 +1,3 @@
-using Autodesk.Revit.DB;
-using JaldeRa.CompoundStructureExtensions.Classes;
-
 namespace JaldeRa.Revit.FramingExtensions4D.Classes.Utils.WallJoinAnalysis
 {
     /// <summary>
@@ -8,10 +5,5 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.Utils.WallJoinAnalysis
     /// </summary>
     public interface IConnectingLayerInfo
     {
-        Curve LayerCurve { get; }
-        double Width { get; }
-        XYZ GetIntersection(Curve curve);
-        XYZ Project(XYZ point);
-        CompoundStructureLayerInfo GetLayer();
     }
 }

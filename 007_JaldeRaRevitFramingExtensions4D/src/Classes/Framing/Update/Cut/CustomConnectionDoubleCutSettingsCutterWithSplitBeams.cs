@@ -10,7 +10,7 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.Framing.Update.Cut
     /// Base of the cutters of a custom connection's beams: whether a beam may be cut through its
     /// middle, and the CNC record of a cut beam end.
     /// </summary>
-    public class CustomConnectionDoubleCutSettingsCutterWithSplitBeams
+    public abstract class CustomConnectionDoubleCutSettingsCutterWithSplitBeams
     {
         protected readonly CncInverseCommands _cncInverseCommands = new CncInverseCommands();
 
@@ -23,17 +23,11 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.Framing.Update.Cut
         /// <summary>
         /// Whether a beam may also be cut through its middle, not only at its ends.
         /// </summary>
-        protected virtual bool AllowToCutWithMiddle()
-        {
-            return true;
-        }
+        protected abstract bool AllowToCutWithMiddle();
 
         /// <summary>
         /// Records the cut of a beam end for CNC.
         /// </summary>
-        protected virtual void SetCncInverse(FamilyInstance beam, BridgingCutType cutType, EndPointType cutEndPoint)
-        {
-            _cncInverseCommands.OnNoggingEndsCut(beam, cutType, cutEndPoint);
-        }
+        protected abstract void SetCncInverse(FamilyInstance beam, BridgingCutType cutType, EndPointType cutEndPoint);
     }
 }

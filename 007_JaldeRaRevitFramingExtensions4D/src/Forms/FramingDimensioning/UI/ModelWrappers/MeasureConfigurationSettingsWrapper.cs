@@ -9,11 +9,8 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ModelWr
     {
         public MeasureConfigurationSettingsWrapper(MeasureConfigurationSettings model)
         {
-            Model = model;
             TotalMeasureDetails = new TotalMeasureDetailsWrapper(model.TotalMeasureDetails);
         }
-
-        public MeasureConfigurationSettings Model { get; }
 
         public TotalMeasureDetailsWrapper TotalMeasureDetails { get; }
     }

@@ -14,10 +14,6 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ModelWr
 
         public MeasureConfiguration Model { get; }
 
-        public string Name
-        {
-            get { return Model.Name; }
-            set { Model.Name = value; }
-        }
+        public string Name => Model.Name;
     }
 }

@@ -117,13 +117,12 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewMod
 
         /// <summary>
         /// The loaded dimension type (read from the repository when none are loaded) with the
-        /// stored one's id, else with its name, else the first.
+        /// stored one's id, else the first.
         /// </summary>
         private static DisplayModel LoadDimensionDisplayModels(IDimensionTypesRepository repository, IEnumerable<DisplayModel> dimensionTypes, DisplayModel stored)
         {
             var types = dimensionTypes ?? repository.Get();
             return types.FirstOrDefault(type => stored != null && type.Guid == stored.Guid)
-                ?? types.FirstOrDefault(type => stored != null && type.Name == stored.Name)
                 ?? types.FirstOrDefault();
         }
 

@@ -16,17 +16,6 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Vi
         public HorAdditionalElementVM(AdditionalElementCreateData settings, TypesFilter typesFilter, bool enableFormulas,
             ConfigurationType configurationType, TotalFrame frame)
         {
-            Settings = settings;
-            TypesFilter = typesFilter;
-            EnableFormulas = enableFormulas;
-            ConfigurationType = configurationType;
-            Frame = frame;
         }
-
-        public AdditionalElementCreateData Settings { get; }
-        public TypesFilter TypesFilter { get; }
-        public bool EnableFormulas { get; }
-        public ConfigurationType ConfigurationType { get; }
-        public TotalFrame Frame { get; }
     }
 }

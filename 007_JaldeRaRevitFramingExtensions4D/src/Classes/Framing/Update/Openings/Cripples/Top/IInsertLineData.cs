@@ -5,11 +5,5 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.Framing.Update.Openings.Crip
     /// </summary>
     public interface IInsertLineData
     {
-        Autodesk.Revit.DB.Line InsertLine { get; set; }
-
-        /// <summary>
-        /// A copy whose line is moved by the transform.
-        /// </summary>
-        IInsertLineData Transform(Autodesk.Revit.DB.Transform t);
     }
 }
