@@ -8,28 +8,28 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.WorkShop.SmartTags.TagOverla
     /// </summary>
     internal class TagRoom : ITagElement
     {
-        RoomTag _rt;
-        public Element GetElement()=> _rt;
-        public TagRoom(RoomTag rt)
-        { _rt = rt; }
-        public bool HasLeader { get =>  _rt.HasLeader; set => _rt.HasLeader = value; }
+        RoomTag _roomTag;
+        public Element GetElement()=> _roomTag;
+        public TagRoom(RoomTag roomTag)
+        { _roomTag = roomTag; }
+        public bool HasLeader { get =>  _roomTag.HasLeader; set => _roomTag.HasLeader = value; }
         /// <summary>
         /// Reads always return Attached and writes are dropped, matching the independent tag
         /// wrapper.
         /// </summary>
         public LeaderEndCondition LeaderEndCondition { get => LeaderEndCondition.Attached; set { } }
-        public XYZ TagHeadPosition { get =>  _rt.TagHeadPosition; set=> _rt.TagHeadPosition = value; }
+        public XYZ TagHeadPosition { get =>  _roomTag.TagHeadPosition; set=> _roomTag.TagHeadPosition = value; }
         /// <summary>
         /// The int is cast to SpatialElementTagOrientation here, so the same number can mean a
         /// different orientation than on an independent tag.
         /// </summary>
-        public int TagOrientation { get => (int)_rt.TagOrientation; set => _rt.TagOrientation = (SpatialElementTagOrientation)value; }
+        public int TagOrientation { get => (int)_roomTag.TagOrientation; set => _roomTag.TagOrientation = (SpatialElementTagOrientation)value; }
         public ElementId ChangeTypeId(ElementId typeId)
         {
-            return ((Element)_rt).ChangeTypeId(typeId);
+            return _roomTag.ChangeTypeId(typeId);
         }
         public BoundingBoxXYZ get_BoundingBox(View v)   {
-            return ((Element)_rt).get_BoundingBox(v);
+            return _roomTag.get_BoundingBox(v);
         }
     }
 }
