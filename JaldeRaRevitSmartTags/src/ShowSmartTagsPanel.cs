@@ -25,10 +25,8 @@ namespace JaldeRa.Revit.SmartTags
 			if (SmartTagsAsyncMainViewVM.Disposed)
 			{
 			    SmartTagsAsyncMainViewVM vm = new SmartTagsAsyncMainViewVM(_titleImg, false, UiApp);
-			    OpenAsyncView cs = new OpenAsyncView(false, _titleImg, vm);
-				Result r= cs.Start(UiApp);
-
-				return r;
+			    OpenAsyncView openAsyncView = new OpenAsyncView(false, _titleImg, vm);
+				return openAsyncView.Start(UiApp);
 			}
 			return Result.Cancelled;
 		}
