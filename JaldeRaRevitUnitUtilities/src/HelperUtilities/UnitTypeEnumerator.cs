@@ -184,16 +184,16 @@ namespace JaldeRa.Revit.UnitUtilities.HelperUtilities
 
 					// The match is a case-insensitive equality between the joined unit type name
 					// and the ParameterType name; the group of the matched unit type is used.
-					Tuple<string, UnitType, UnitGroup, string> item1Match = allNameUnitTypeGroup
+					Tuple<string, UnitType, UnitGroup, string> unitTypeMatch = allNameUnitTypeGroup
 						.Where(utWithGroup =>
 						{
 							return utWithGroup.Item4.ToLower() == parameterTypeName.ToLower();
 						})
 						.FirstOrDefault();
 
-					if (item1Match is object)
+					if (unitTypeMatch is object)
 					{
-						UnitGroup utGr = item1Match.Item3;
+						UnitGroup utGr = unitTypeMatch.Item3;
 
 						// These overrides run after the lookup so that FixtureUnit,
 						// MassPerUnitLength, MomentOfInertia, WeightPerUnitLength and
@@ -295,7 +295,7 @@ namespace JaldeRa.Revit.UnitUtilities.HelperUtilities
 
 		public static List<NameParameterType> GetParameterTypesAndNames()
 		{
-			List<NameParameterType> typesDict = new List<NameParameterType>();
+			List<NameParameterType> namedTypes = new List<NameParameterType>();
 
 			var parameterTypeList = GetParameterTypesList();
 
@@ -324,7 +324,7 @@ namespace JaldeRa.Revit.UnitUtilities.HelperUtilities
 						// No label found for parameter type.
 					}
 
-					typesDict.Add(new NameParameterType(value, parameterType));
+					namedTypes.Add(new NameParameterType(value, parameterType));
 				}
 				catch
 				{
@@ -332,12 +332,12 @@ namespace JaldeRa.Revit.UnitUtilities.HelperUtilities
 			}
 
 			// Sorting by label gives callers a stable display order.
-			if (typesDict is object && typesDict.Count > 0)
+			if (namedTypes is object && namedTypes.Count > 0)
 			{
-				typesDict = typesDict.OrderBy(x => x.Name).ToList();
+				namedTypes = namedTypes.OrderBy(x => x.Name).ToList();
 			}
 
-			return typesDict;
+			return namedTypes;
 		}
 
 		public static Dictionary<string, ParameterType> GetParameterTypesDictionary()
@@ -549,11 +549,11 @@ namespace JaldeRa.Revit.UnitUtilities.HelperUtilities
 			return null;
 		}
 
-		public static object GetUnitTypeFromFormatOptionsName(string parameterType)
+		public static object GetUnitTypeFromFormatOptionsName(string formatOptionsName)
 		{
 			foreach (var val in Enum.GetValues(typeof(UnitType)))
 			{
-				if (val.ToString().ToLower().Replace("_", "").EndsWith(parameterType.ToLower().Replace("_", "")))
+				if (val.ToString().ToLower().Replace("_", "").EndsWith(formatOptionsName.ToLower().Replace("_", "")))
 				{
 					return val;
 				}
