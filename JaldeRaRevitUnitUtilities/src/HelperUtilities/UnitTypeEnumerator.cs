@@ -288,9 +288,7 @@ namespace JaldeRa.Revit.UnitUtilities.HelperUtilities
 		/// <returns></returns>
 		public static List<UnitType> GetUnitTypesList()
 		{
-			IList<UnitType> unitTypeEnumValuesIList = UnitUtils.GetValidUnitTypes();
-			List<UnitType> unitTypeEnumValues = unitTypeEnumValuesIList.ToList();
-			return unitTypeEnumValues;
+			return UnitUtils.GetValidUnitTypes().ToList();
 		}
 
 		public static List<NameParameterType> GetParameterTypesAndNames()
@@ -387,8 +385,7 @@ namespace JaldeRa.Revit.UnitUtilities.HelperUtilities
 			List<ParameterType> parameterTypesList = new List<ParameterType>();
 			// Enum.GetValues returns every defined member, including values the running Revit
 			// version may not support.
-			var s = Enum.GetValues(typeof(ParameterType));
-			foreach (var item in s)
+			foreach (var item in Enum.GetValues(typeof(ParameterType)))
 			{
 				parameterTypesList.Add((ParameterType)item);
 			}
@@ -448,8 +445,7 @@ namespace JaldeRa.Revit.UnitUtilities.HelperUtilities
 		public static Dictionary<string, string> StandartGroupeNames()
 		{
 			Dictionary<string, string> standartGroupNames = new Dictionary<string, string>();
-			var s = Enum.GetValues(typeof(BuiltInParameterGroup));
-			foreach (BuiltInParameterGroup item in s)
+			foreach (BuiltInParameterGroup item in Enum.GetValues(typeof(BuiltInParameterGroup)))
 			{
 				try
 				{
