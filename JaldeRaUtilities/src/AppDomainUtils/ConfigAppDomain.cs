@@ -99,10 +99,10 @@ namespace JaldeRa.Utilities.AppDomainUtils
         {
             try 
             {
-                object dataFolder = System.AppDomain.CurrentDomain.GetData(code);
-                if (dataFolder != null)
+                object value = System.AppDomain.CurrentDomain.GetData(code);
+                if (value != null)
                 {
-                    return dataFolder.ToString();
+                    return value.ToString();
                 }
                 return defaulValue;
             }
