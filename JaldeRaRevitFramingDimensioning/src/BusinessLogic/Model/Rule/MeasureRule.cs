@@ -1,3 +1,5 @@
+using Autodesk.Revit.DB;
+
 namespace JaldeRa.Revit.FramingDimensioning.BusinessLogic.Model.Rule
 {
     /// <summary>
@@ -8,6 +10,6 @@ namespace JaldeRa.Revit.FramingDimensioning.BusinessLogic.Model.Rule
         /// <summary>
         /// The id of the category of the elements the rule dimensions; -1 when none is chosen.
         /// </summary>
-        public int CategoryId { get; set; } = -1;
+        public int CategoryId { get; set; } = (int)BuiltInCategory.INVALID;
     }
 }
