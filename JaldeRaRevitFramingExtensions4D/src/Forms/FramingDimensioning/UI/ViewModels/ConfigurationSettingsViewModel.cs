@@ -84,9 +84,9 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewMod
             TextNoteParameters = _textNoteParametersRepository.GetForCatagory(DefaultMeasureConfigurationFactory.GetCategoryForParametersWhenCategoryInvalid(configuration.Model.Rules.FirstOrDefault()));
             // Both labels are reset to the empty filter's entry, so a parameter chosen for another
             // category is never carried over.
-            var emptyDisplayModel = new EmptyFilterBy<Element, Parameter>();
-            TotalMeasureDetails.HorizontalTextNote.Parameter = new DisplayModel(emptyDisplayModel.Guid, emptyDisplayModel.Name);
-            TotalMeasureDetails.VerticalTextNote.Parameter = new DisplayModel(emptyDisplayModel.Guid, emptyDisplayModel.Name);
+            var emptyFilter = new EmptyFilterBy<Element, Parameter>();
+            TotalMeasureDetails.HorizontalTextNote.Parameter = new DisplayModel(emptyFilter.Guid, emptyFilter.Name);
+            TotalMeasureDetails.VerticalTextNote.Parameter = new DisplayModel(emptyFilter.Guid, emptyFilter.Name);
             // Applying these programmatic assignments as the baseline keeps the wrapper from
             // reporting them as user edits.
             TotalMeasureDetails.AcceptChanges();
