@@ -36,12 +36,12 @@ namespace JaldeRa.GeometryAnalyzer.GeometryParsers.CutParsing.CutTypes
                 {
                     // Sizes are compared one way only: this cut must be at least as wide, long and
                     // deep as the other, so a.AreEqual(b) can differ from b.AreEqual(a).
-                    var doPointsPass =
+                    var doSizesPass =
                         CutWidth.IsMoreOrEqual(cut.CutWidth) &&
                                   CutLenght.IsMoreOrEqual(cut.CutLenght) &&
                                   CutDepth.IsMoreOrEqual(cut.CutDepth);
                     // Angles that are 180 degrees apart also count as a match.
-                    if (doPointsPass)
+                    if (doSizesPass)
                         return Angle.IsAngleDifference0Or180(cut.Angle);
                 }
             }
