@@ -19,7 +19,7 @@ public class LineAndReference
     {
       try
       {
-        this.L = ((DB.Curve) line).Clone() as DB.Line;
+        this.L = line.Clone() as DB.Line;
       }
       catch
       {
