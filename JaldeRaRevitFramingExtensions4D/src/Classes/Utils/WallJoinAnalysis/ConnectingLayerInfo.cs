@@ -31,9 +31,7 @@ using JaldeRa.Revit.FramingExtensions4D.Classes.Profile;
         {
             // The true flag is passed to CurvePlaneIntersection unchanged; its meaning lies in
             // FrameDatumPlane, so keep it when changing the call.
-            var intersection = _datumPlane.CurvePlaneIntersection(curve, true);
-
-            return intersection;
+            return _datumPlane.CurvePlaneIntersection(curve, true);
         }
 
         // определяет точку проекции центра элемента на плоскость датума

@@ -31,8 +31,7 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.Framing.Update.Cut
             // unchanged, so only the cut direction differs from the non-vertical case.
             if (_isVertical)
             {
-                var cutTypeSecond = BridgingCutTypeUtils.FlipCutType(cutType);
-                cutType = cutTypeSecond;
+                cutType = BridgingCutTypeUtils.FlipCutType(cutType);
             }
 
             // The adjusted cut type is recorded for CNC.
