@@ -7,7 +7,7 @@ using JaldeRa.CompoundStructureExtensions;
 using Binding = System.Windows.Data.Binding;
 using ComboBox = System.Windows.Controls.ComboBox;
 using MessageBox = System.Windows.MessageBox;
-using StringComparision = System.StringComparison;
+using StringComparison = System.StringComparison;
 
 namespace JaldeRa.Revit.FramingExtensions4D.Classes.Roof.HipValley
 {
