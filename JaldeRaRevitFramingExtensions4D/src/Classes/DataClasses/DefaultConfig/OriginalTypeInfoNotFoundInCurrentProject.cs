@@ -2,7 +2,7 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig
 {
     public class OriginalTypeInfoNotFoundInCurrentProject
     {
-        #region —войства
+        #region Свойства
         public string TypeName { get; set; }
         /// <summary>
         /// Get-only, so the family name can be set only in a constructor.
@@ -13,7 +13,7 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig
         public double Depth { get; set; }
         #endregion
 
-        #region  онструктор
+        #region Конструктор
         /// <summary>
         /// A null argument throws NullReferenceException.
         /// </summary>
@@ -43,7 +43,7 @@ namespace JaldeRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig
         }
         #endregion
 
-        #region ћетоды
+        #region Методы
         /// <summary>
         /// Matches on type name, family name and unique id only, so entries with different Width or
         /// Depth still count as equal. Comparison is ordinal and case-sensitive, and two null
