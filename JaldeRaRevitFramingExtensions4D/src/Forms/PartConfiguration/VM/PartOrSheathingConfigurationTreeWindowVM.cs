@@ -223,14 +223,14 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                    tabProviderDivisionProfile
                };
 
-            var treeNode = new TreeViewNodeProvider(captionDivisionProfile, tabsDivisionProfile, "DivisionProfile")
+            var treeDivisionProfile = new TreeViewNodeProvider(captionDivisionProfile, tabsDivisionProfile, "DivisionProfile")
             {
                 ImageResourceName = "" +
                     TreeImagesBasePathPartConf + @"SheathingLayoutTree.png",
                 Data = sas.SheatingLayoutSettings
             };
 
-            this.TreeNodes.Add(treeNode);
+            this.TreeNodes.Add(treeDivisionProfile);
 
             var tabProviderMark = new
                 GenericMouseMoveChangeImageTabProviderBase("SheatingMarkTabSingleLayer",
@@ -239,19 +239,19 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                     "Sheathing_MarkTree_Tab1")
                 { Data = sas.SheatingMarkSettings};
 
-            string captionMOD = Localization.GetString("globalCaptionSheathingMark");
-            ObservableCollectionEx<ITreeViewTabProvider> tabsMOD = new ObservableCollectionEx<ITreeViewTabProvider>()
+            string captionMark = Localization.GetString("globalCaptionSheathingMark");
+            ObservableCollectionEx<ITreeViewTabProvider> tabsMark = new ObservableCollectionEx<ITreeViewTabProvider>()
                 {
                     tabProviderMark
                 };
 
-            var treeMOD = new TreeViewNodeProvider(captionMOD, tabsMOD, "SheathingMark")
+            var treeMarkNode = new TreeViewNodeProvider(captionMark, tabsMark, "SheathingMark")
             {
                 ImageResourceName = "" + TreeImagesBasePathPartConf + @"SheathingLayoutTree.png",
                 Data = sas.SheatingMarkSettings
             };
 
-            this.TreeNodes.Add(treeMOD);
+            this.TreeNodes.Add(treeMarkNode);
 
             var tabProviderOpening = new
                 GenericMouseMoveChangeImageTabProviderBase("AdditionalOpeningOffsetTabTabSingleLayer",
@@ -375,14 +375,14 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                };
 
             // No IsVisible is set, so this node shows on every host type.
-            var treeNode1 = new TreeViewNodeProvider(caption, tabs, "FConnection")
+            var treeFreeEndNode = new TreeViewNodeProvider(caption, tabs, "FConnection")
             {
                 ImageResourceName = "" +
                     TreeImagesBasePathPartConf + @"EndConnectionTree.png",
                 Data = sas.FreeEndConnectionSettings
             };
 
-            this.TreeNodes.Add(treeNode1);
+            this.TreeNodes.Add(treeFreeEndNode);
 
             var tabProviderTConnection = new
                 GenericMouseMoveChangeImageTabProviderBase("PartConnectionSettingsTabSingleLayer",
@@ -660,14 +660,14 @@ namespace JaldeRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM
                    tabProviderFreeEndEnd
                };
 
-            var treeNode1 = new TreeViewNodeProvider(caption, tabs, "FConnection")
+            var treeFreeEndNode = new TreeViewNodeProvider(caption, tabs, "FConnection")
             {
                 ImageResourceName = "" +
                     TreeImagesBasePathSheathingConf + @"EndConnectionTree.png",
                 Data = sas.FreeEndConnectionSettings
             };
 
-            this.TreeNodes.Add(treeNode1);
+            this.TreeNodes.Add(treeFreeEndNode);
 
             var captionT = Localization.GetString("globalCaptionTConnection");
             ObservableCollectionEx<ITreeViewTabProvider> tabsT = new ObservableCollectionEx<ITreeViewTabProvider>()
