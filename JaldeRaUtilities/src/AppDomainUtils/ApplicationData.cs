@@ -739,8 +739,7 @@ namespace JaldeRa.Utilities.AppDomainUtils
 
             string appFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
 
-            string dir1 = System.IO.Path.Combine(appFolder, dir);
-            return dir1;
+            return System.IO.Path.Combine(appFolder, dir);
         }
 
         public static void DeleteFileByFullPath(string fullPath)
